@@ -1,0 +1,2 @@
+nginx -p "$PWD/" -c nginx.conf
+exec fastcgi-mono-server4 /applications=/:src/StandardWebsite /socket=tcp:127.0.0.1:9000
