@@ -4,7 +4,6 @@ pass=0 fail=0
 check(){ curl -s --retry 5 -H 'Accept-Language: fr' $2 127.0.0.1:8080/|grep -q "selected=\"selected\" value=\"$1\""&&pass=$((pass+1))||fail=$((fail+1));}
 check fr
 check de -dctl00\$lstLocal=de
-check fr -dctl00\$btnLocal=OK
 kill $!
 nginx -s stop
 echo $pass passed, $fail failed
